@@ -54,6 +54,8 @@ namespace BootTime.Tests
 
         [Theory]
         [InlineData("-tabc", "Invalid value for -t parameter, should be a 32 bit integer, using 10.")]
+        [InlineData("-t-1", "Invalid value for -t parameter, should be a 32 bit integer, using 10.")]
+        [InlineData("-t2147484", "Invalid value for -t parameter, should be a 32 bit integer, using 10.")]
         [InlineData("-e65536", "Invalid value for -e parameter, should be an integer less than 65535, using 6005.")]
         [InlineData("-f3000000000", "Invalid value for -f parameter, should be a 32 bit integer, using 2.")]
         public void InvalidOptionValueShowsErrorAndKeepsDefault(string option, string message)
