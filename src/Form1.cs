@@ -48,7 +48,7 @@ namespace BootTime
                     if (Operators.CompareString(param, "-t", false) == 0)
                     {
                         strParam = Strings.Right(argvar[n], argvar[n].Length - 2);
-                        if (Versioned.IsNumeric(strParam) && Conversions.ToBoolean(Operators.CompareObjectGreaterEqual(Conversion.Int(strParam), 0, false)) && Conversions.ToBoolean(Operators.CompareObjectLessEqual(Conversion.Int(strParam), int.MaxValue / 1000, false)))
+                        if (Versioned.IsNumeric(strParam) && Conversions.ToBoolean(Operators.CompareObjectLessEqual(0, Conversion.Int(strParam), false)) && Conversions.ToBoolean(Operators.CompareObjectLessEqual(Conversion.Int(strParam), int.MaxValue / 1000, false)))
                         {
                             intShowTime = Conversions.ToInteger(Conversion.Int(strParam));
                         }

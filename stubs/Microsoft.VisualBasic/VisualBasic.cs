@@ -90,11 +90,6 @@ namespace Microsoft.VisualBasic.CompilerServices
         {
             return Convert.ToDouble(Left) <= Convert.ToDouble(Right);
         }
-
-        public static object CompareObjectGreaterEqual(object Left, object Right, bool TextCompare)
-        {
-            return Convert.ToDouble(Left) >= Convert.ToDouble(Right);
-        }
     }
 
     public static class Versioned
