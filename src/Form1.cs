@@ -19,14 +19,12 @@ namespace BootTime
 
         public void ShowTip(object LastBoot, object ShowTime)
         {
-            var n = notifyIcon1;
-            n.Icon = global::System.Drawing.SystemIcons.Information;
-            n.BalloonTipTitle = "Last System Boot Time";
-            n.BalloonTipText = Conversions.ToString(LastBoot);
-            n.BalloonTipIcon = global::System.Windows.Forms.ToolTipIcon.Info;
-            n.Visible = true;
-            n.ShowBalloonTip(Conversions.ToInteger(ShowTime));
-            n = null;
+            notifyIcon1.Icon = global::System.Drawing.SystemIcons.Information;
+            notifyIcon1.BalloonTipTitle = "Last System Boot Time";
+            notifyIcon1.BalloonTipText = Conversions.ToString(LastBoot);
+            notifyIcon1.BalloonTipIcon = global::System.Windows.Forms.ToolTipIcon.Info;
+            notifyIcon1.Visible = true;
+            notifyIcon1.ShowBalloonTip(Conversions.ToInteger(ShowTime));
         }
 
         private void Form1_Load(object sender, EventArgs e)
