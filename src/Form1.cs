@@ -39,13 +39,13 @@ namespace BootTime
             long lngEID = 6005;
             {
                 int n = 0;
-                ReadOnlyCollection<string> argvar = My.MyProject.Application.CommandLineArgs;
-                while (argvar.Count > 0 & n < argvar.Count)
+                ReadOnlyCollection<string> commandLineArgs = My.MyProject.Application.CommandLineArgs;
+                while (commandLineArgs.Count > 0 & n < commandLineArgs.Count)
                 {
-                    string param = Strings.Left(argvar[n], 2);
+                    string param = Strings.Left(commandLineArgs[n], 2);
                     if (Operators.CompareString(param, "-t", false) == 0)
                     {
-                        strParam = Strings.Right(argvar[n], argvar[n].Length - 2);
+                        strParam = Strings.Right(commandLineArgs[n], commandLineArgs[n].Length - 2);
                         if (Versioned.IsNumeric(strParam) && Conversions.ToBoolean(Operators.CompareObjectLessEqual(0, Conversion.Int(strParam), false)) && Conversions.ToBoolean(Operators.CompareObjectLessEqual(Conversion.Int(strParam), int.MaxValue / 1000, false)))
                         {
                             intShowTime = Conversions.ToInteger(Conversion.Int(strParam));
@@ -57,7 +57,7 @@ namespace BootTime
                     }
                     else if (Operators.CompareString(param, "-e", false) == 0)
                     {
-                        strParam = Strings.Right(argvar[n], argvar[n].Length - 2);
+                        strParam = Strings.Right(commandLineArgs[n], commandLineArgs[n].Length - 2);
                         if (Versioned.IsNumeric(strParam) && Conversions.ToBoolean(Operators.CompareObjectLessEqual(Conversion.Int(strParam), 65535, false)))
                         {
                             lngEID = Conversions.ToLong(Conversion.Int(strParam));
@@ -69,7 +69,7 @@ namespace BootTime
                     }
                     else if (Operators.CompareString(param, "-f", false) == 0)
                     {
-                        strParam = Strings.Right(argvar[n], argvar[n].Length - 2);
+                        strParam = Strings.Right(commandLineArgs[n], commandLineArgs[n].Length - 2);
                         if (Versioned.IsNumeric(strParam) && Conversions.ToBoolean(Operators.CompareObjectLessEqual(Conversion.Int(strParam), int.MaxValue, false)))
                         {
                             intOccurance = Conversions.ToInteger(Conversion.Int(strParam));
